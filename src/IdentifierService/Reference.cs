@@ -176,6 +176,209 @@ namespace TestProject.IdentifierService
         SERVICE_ERROR,
     }
 
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class ResponseBase
+    {
+        public ResponseCode Code { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class PagedRequest
+    {
+        public int PageIndex { get; set; }
+        public int PageSize { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class LoginUserData
+    {
+        public string UserId { get; set; }
+        public string Password { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class LoginResponse
+    {
+        public LoginResposeCode Code { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class ModifyPwdRequest
+    {
+        public string NewPassword { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class AccountData
+    {
+        public string UserId { get; set; }
+        public string Password { get; set; }
+        public decimal Money { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class CitizenData
+    {
+        public string CitizenId { get; set; }
+        public string Name { get; set; }
+        public bool Match { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class CheckRequest
+    {
+        public string CitizenId { get; set; }
+        public string Name { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class CheckResponse : ResponseBase
+    {
+        public CitizenData Citizen { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class GetCitizenResponse : ResponseBase
+    {
+        public CitizenData Citizen { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class QueryCitizenResponse : ResponseBase
+    {
+        public CitizenData[] Citizens { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class QueryHistoryResponse : ResponseBase
+    {
+        public CitizenData[] History { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class QueryRecordCountResponse : ResponseBase
+    {
+        public int Count { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class QueryFeeRequest
+    {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class QueryAccountRequest
+    {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class QueryFeeResponse : ResponseBase
+    {
+        public decimal Money { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class QueryAccountResponse : ResponseBase
+    {
+        public AccountData[] Accounts { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class UnsureData
+    {
+        public string CitizenId { get; set; }
+        public string Name { get; set; }
+        public string Note { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class QueryUnsureDataResponse : ResponseBase
+    {
+        public UnsureData[] Data { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class UploadTransactionDataRequest
+    {
+        public CitizenData[] Data { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class QueryTransactionDataResponse : ResponseBase
+    {
+        public CitizenData[] Data { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class QueryCizizenRequest : PagedRequest
+    {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class QueryHistoryRequest : PagedRequest
+    {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class QueryUnsureDataRequest : PagedRequest
+    {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ixrobex.org/")]
+    public class QueryTransactionDataRequest : PagedRequest
+    {
+    }
+
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.ixrobex.org/", ConfigurationName="IdentifierService.IdentifierServiceSoap")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface IdentifierServiceSoap
